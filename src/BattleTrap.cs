@@ -193,6 +193,9 @@ public class BattleTrap {
             data = null;
         }
 
+        if (obj != null) {
+            UnityEngine.Object.Destroy (obj.cacheTrans.gameObject);
+        }
         obj = null;
 
         field = null;
