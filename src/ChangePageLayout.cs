@@ -57,12 +57,12 @@ public class ChangePageLayout {
         newSpeed.localPosition = speed.localPosition;
         newSpeed.localScale = speed.localScale;
 
-        UILabel numLabel = newSpeed.FindChild("Num").GetComponent<UILabel>() as UILabel;
+        UILabel numLabel = newSpeed.FindChild("Num").GetComponent<UILabel>();
         // Both labels point their language target at the battle page manager's object, like the
         // other detail labels.
         numLabel.targetLanguage = this.bpm.gameObject;
 
-        UILabel textLabel = newSpeed.FindChild("Text").GetComponent<UILabel>() as UILabel;
+        UILabel textLabel = newSpeed.FindChild("Text").GetComponent<UILabel>();
         textLabel.targetLanguage = this.bpm.gameObject;
 
 		// The first background gets the darker orange tint and every later one the lighter tint.
